@@ -1,0 +1,13 @@
+namespace DBEntity
+{
+    using System;
+    
+    public partial class ActivationDetails_Result
+    {
+        public int ID { get; set; }
+        public string HardwareID { get; set; }
+        public string SerialNo { get; set; }
+        public string ActivationID { get; set; }
+        public Nullable<int> Active { get; set; }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+
+namespace Sales_LogicTier.ExtraModels
+{
+    /// <summary>
+    /// The key is ID by convention. Nullable columns stay null when there is no reading, so test
+    /// HasValue instead of assuming zero.
+    /// </summary>
+    public class DailychangingDataExtra
+    {
+        public int ID { get; set; }
+        public Nullable<long> MeterNo { get; set; }
+        public Nullable<decimal> Power { get; set; }
+        public Nullable<Int64> FatherMETER { get; set; }
+        public Nullable<Int64> GrandFatherMETER { get; set; }
+        public Nullable<DateTime> Updatedate { get; set; }
+        public Nullable<int> No_OF_Cover_Open { get; set; }
+        public Nullable<int> No_Of_Power_Down { get; set; }
+        public string Status { get; set; }
+        public Nullable<decimal> TotalConsume { get; set; }
+        public Nullable<int> ChildOrParent { get; set; }
+        public Nullable<decimal> Current_Credit_Register { get; set; }
+        public string METERTYPE { get; set; }
+        public Nullable<decimal> DayStartwithTotalConsume { get; set; }
+        public Nullable<decimal> ONLYTodayConsuming { get; set; }
+        public string Relay_Status { get; set; }
+        public Nullable<int> StartValue { get; set; }
+        public Nullable<decimal> Power_A { get; set; }
+        public Nullable<decimal> Power_B { get; set; }
+        public Nullable<decimal> Power_C { get; set; }
+        public Nullable<decimal> Power_Total { get; set; }
+        public string Tamper { get; set; }
+        public Nullable<decimal> VoltageA { get; set; }
+        public Nullable<decimal> AmpereA { get; set; }
+        public Nullable<decimal> VoltageB { get; set; }
+        public Nullable<decimal> VoltageC { get; set; }
+        public Nullable<decimal> AmpereB { get; set; }
+        public Nullable<decimal> AmpereC { get; set; }
+        public Nullable<decimal> Voltage { get; set; }
+        public Nullable<decimal> Ampere { get; set; }
+        public string Connected { get; set; }
+        public string Report { get; set; }
+        public Nullable<decimal> Total_Purchases { get; set; }
+        /// <summary>
+        /// The image is raw bytes and loads with every row, so project it out of queries that do
+        /// not need it.
+        /// </summary>
+        public byte[] MeterImage { get; set; }
+        public Nullable<int> UserID { get; set; }
+        public Nullable<Int64> DCUNO { get; set; }
+        public Nullable<int> NoOfFalseRequestsPerDay { get; set; }
+        public Nullable<int> ReadFromFirstTime { get; set; }
+        public string LATT { get; set; }
+        public string Longt { get; set; }
+        public Nullable<System.DateTime> dcu_change_date { get; set; }
+        public Nullable<int> DayOfNoRead { get; set; }
+        public Nullable<int> DayOfNoBuy { get; set; }
+        /// <summary>
+        /// These decimals are non-nullable, so a NULL in the column throws when it is read.
+        /// </summary>
+        public decimal ActivePower { get; set; }
+        public decimal ReactivePower { get; set; }
+        public decimal TotalActivePower { get; set; }
+        public decimal TotalReactivePower { get; set; }
+        public decimal DistanceFromDCU { get; set; }
+        public decimal DistanceFromTransformer { get; set; }
+        public decimal GiftUnits { get; set; }
+        public decimal FreeUnits { get; set; }
+        public decimal BuyUnits { get; set; }
+        public decimal BuiltinUnits { get; set; }
+    }
+}
