@@ -3,7 +3,7 @@ namespace Sales_LogicTier.ExtraModels
     /// <summary>
     /// There is no key property, so AppDbContext must keep this type keyless.
     /// </summary>
-    public class Metersactdis
+    public partial class Metersactdis
     {
 
         public decimal Active { get; set; }

@@ -1,4 +1,3 @@
-using DataEntity.SalesDbEntity;
 using System;
 using System.Runtime.CompilerServices;
 

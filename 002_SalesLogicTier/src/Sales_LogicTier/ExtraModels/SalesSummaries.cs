@@ -1,4 +1,3 @@
-using DataEntity.SalesDbEntity;
 
 namespace Sales_LogicTier.ExtraModels
 {

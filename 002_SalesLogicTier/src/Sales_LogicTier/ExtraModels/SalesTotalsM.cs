@@ -1,4 +1,3 @@
-using DataEntity.SalesDbEntity;
 using System;
 
 namespace Sales_LogicTier.ExtraModels

@@ -1,4 +1,3 @@
-using DataEntity.LoggerDbEntity;
 using System;
 
 namespace Sales_LogicTier.ExtraModels

@@ -1,6 +1,6 @@
 namespace Sales_LogicTier.ExtraModels
 {
-    public class TopTenCustomers
+    public partial class TopTenCustomers
     {
         public decimal Total_Purchases { get; set; }
         public long MeterNo { get; set; }

@@ -3,10 +3,9 @@ namespace Sales_LogicTier.ExtraModels
     /// <summary>
     /// Keyless row. TotalPurchase is an int, so any fraction in the source is lost.
     /// </summary>
-    public class TopTenCustomers
+    public partial class TopTenCustomers
     {
         public int TopCustomersId { get; set; }
-        public string Name { get; set; }
 
        public int TotalPurchase { get; set; }
     }

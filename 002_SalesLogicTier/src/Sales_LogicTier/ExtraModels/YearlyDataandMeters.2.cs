@@ -1,6 +1,6 @@
 namespace Sales_LogicTier.ExtraModels
 {
-    public class YearlyDataandMeters
+    public partial class YearlyDataandMeters
     {
         /// <summary>
         /// The year is held as a plain int, not a DateTime.

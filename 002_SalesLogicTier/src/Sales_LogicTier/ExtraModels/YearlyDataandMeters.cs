@@ -3,7 +3,7 @@ namespace Sales_LogicTier.ExtraModels
     /// <summary>
     /// This set is not marked keyless, so id is its key by convention.
     /// </summary>
-    public class YearlyDataandMeters
+    public partial class YearlyDataandMeters
     {
         public int id { get; set; }
         public decimal Active { get; set; }
