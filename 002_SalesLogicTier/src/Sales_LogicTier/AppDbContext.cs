@@ -113,6 +113,21 @@ namespace Sales_LogicTier
         }
 
         /// <summary>
+        /// Creates the schema, and the Customer_Details view over it, when the database does not
+        /// exist yet. Returns false when it already existed.
+        /// </summary>
+        public bool CreateSchema()
+        {
+            if (!Database.EnsureCreated())
+                return false;
+            using (var reader = new System.IO.StreamReader(typeof(AppDbContext).Assembly.GetManifestResourceStream("Customer_Details.sql")))
+            {
+                Database.ExecuteSqlRaw(reader.ReadToEnd());
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Keyless types below are read-only query shapes: EF Core never tracks, inserts, updates
         /// or deletes them. Removing HasNoKey from a type with no Id or &lt;Type&gt;Id property
         /// makes model building throw.
@@ -120,7 +135,7 @@ namespace Sales_LogicTier
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
             // Keyless, so rows come back untracked, and duplicate rows are kept as they are.
-            modelBuilder.Entity<POS_LogicTier.Customer_Details>().HasNoKey();
+            modelBuilder.Entity<POS_LogicTier.Customer_Details>().HasNoKey().ToView("Customer_Details");
             modelBuilder.Entity<TariffPriceComponent>().HasNoKey();
             modelBuilder.Entity<Onevalue>().HasNoKey();
             modelBuilder.Entity<TodaySales>().HasNoKey();

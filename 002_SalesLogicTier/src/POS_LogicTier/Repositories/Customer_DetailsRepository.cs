@@ -29,13 +29,9 @@ namespace POS_LogicTier.Repositories
             throw new NotImplementedException();
         }
 
-        /// <summary>
-        /// Returns null rather than an empty sequence, so callers must check for null before
-        /// enumerating.
-        /// </summary>
         public IEnumerable<Customer_Details> GetById(long meterno)
         {
-            return null;
+            return context.Customer_Details.Where(c => c.meterno == meterno).ToList();
         }
 
         public void Insert(Customer_Details entity)

@@ -36,10 +36,10 @@ namespace POS_LogicTier.Repositories
 
         public async Task<IEnumerable<account>> GetAllByNoOfRows(int noofrows)
         {
-            // Keeps the last noofrows of the metered accounts in the order the query yields them.
+            // Keeps the last noofrows of the metered accounts by id, in id order.
             // For example, with 10 matches and noofrows 3, three come back; a count above 10
             // returns all 10.
-            return context.accounts.Where(a => a.meterno > 0).TakeLast(noofrows).ToList();
+            return context.accounts.Where(a => a.meterno > 0).OrderByDescending(a => a.id).Take(noofrows).OrderBy(a => a.id).ToList();
         }
 
         public IEnumerable<account> GetById(long id)
@@ -55,8 +55,8 @@ namespace POS_LogicTier.Repositories
         public IQueryable<account> List(System.Linq.Expressions.Expression<Func<account, bool>> expression)
         {
             var result = context.accounts.AsQueryable();
-            // Matches meterno exactly 0. The query runs only when the caller enumerates it.
-            return result.Where(c => c.meterno == 0);
+            // Filters by the caller's expression. The query runs only when the caller enumerates it.
+            return result.Where(expression);
         }
 
         public void Save()
