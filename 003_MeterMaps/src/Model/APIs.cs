@@ -9,6 +9,12 @@ namespace MeterMaps.Model
     /// </summary>
     public static class APIs
     {
+        /// <summary>
+        /// The vending server's address: METERMAPS_SERVER when it is set, else the one the app
+        /// was built with.
+        /// </summary>
+        public static string LocalServer { get; set; } = Environment.GetEnvironmentVariable("METERMAPS_SERVER") ?? "http://203.0.113.10:5899/";
+
         public static string UserName { get; set; }
         public static string Password { get; set; }
         public static string ActivationID { get; set; }

@@ -10,7 +10,7 @@ namespace MeterMaps.Services
 {
     public class Appservice : IAppservice
     {
-         private readonly string _LocalServer = "http://203.0.113.10:5899/";
+         private readonly string _LocalServer = APIs.LocalServer;
         public async Task<string> ActivationRequest(ActivationRequest activationRequest)
         {
             string returnstr = string.Empty;

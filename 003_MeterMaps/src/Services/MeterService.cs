@@ -6,7 +6,7 @@ namespace MeterMaps.Services
 {
     public class MeterService : IMeters
     {
-        private readonly string _LocalServer = "http://203.0.113.10:5899/";
+        private readonly string _LocalServer = APIs.LocalServer;
 
 
         public async Task<List<meters>> GetByMeter(Int64 meterno)
