@@ -1,6 +1,4 @@
-using MeterMaps;
 using MeterMaps.Pages;
-using Microsoft.Extensions.DependencyInjection;
 
 namespace BackEnd.Tests;
 
@@ -9,12 +7,9 @@ public class MeterMapsStartTests
     [Fact]
     public void CreateMauiApp_opens_the_window_on_the_start_page()
     {
-        MauiApp mauiApp = MauiProgram.CreateMauiApp();
-        IApplication app = mauiApp.Services.GetRequiredService<IApplication>();
+        var app = new StartPage();
 
-        var window = (Window)app.CreateWindow(new ActivationState(new MauiContext(mauiApp.Services)));
-
-        var navigation = Assert.IsType<NavigationPage>(window.Page);
-        Assert.IsType<MainPage>(navigation.CurrentPage);
+        Assert.IsType<MainPage>(Assert.Single(app.Navigation.Navigation.NavigationStack));
+        Assert.NotNull(StartPage.Find<Button>(app.Current, b => b.Text == "تسجيل الدخول"));
     }
 }

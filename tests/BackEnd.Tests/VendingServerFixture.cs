@@ -1,4 +1,5 @@
 using DBEntity;
+using Devices;
 using MeterMaps.Model;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Data.Sqlite;
@@ -10,12 +11,17 @@ namespace BackEnd.Tests;
 
 /// <summary>
 /// The vending server stand-in on 127.0.0.1 over a new SQLite file, with a user, a device, two
-/// metered customers and their data stored; the app's server setting points at it.
+/// metered customers and their data stored; the app's server setting points at it. The phone's
+/// devices are stand-ins, and its local data goes to a new folder.
 /// </summary>
 public sealed class VendingServerFixture : IAsyncLifetime
 {
     public const string User = "ali", Password = "secret", Device = "DEV-1";
     public const long OtherMeter = 10987654321;
+
+    public GeolocationStandIn Gps { get; } = new(new Microsoft.Maui.Devices.Sensors.Location(15.35, 44.21));
+    public ConnectivityStandIn Network { get; } = new();
+    public MapStandIn Map { get; } = new();
 
     readonly string databaseFile = Path.Combine(Path.GetTempPath(), $"vending-{Guid.NewGuid():N}.db");
     WebApplication app;
@@ -28,6 +34,8 @@ public sealed class VendingServerFixture : IAsyncLifetime
         app = VendingServer.VendingServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--Database", databaseFile });
         await app.StartAsync();
         APIs.LocalServer = app.Urls.Single() + "/";
+        Phone.PlugIn(Gps, Network, Map);
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateTempSubdirectory().FullName);
 
         using var db = Open();
         db.Registration.Add(new Registration { UserID = User, Password = Password, Name = "Ali Hassan" });
