@@ -5,7 +5,7 @@ namespace Devices
 {
     public class GeolocationStandIn : IGeolocation
     {
-        public Location Position { get; set; }
+        public Location Position { get; }
 
         public GeolocationStandIn(Location position)
         {
