@@ -7,7 +7,7 @@ namespace Devices
     {
         public NetworkAccess NetworkAccess { get; set; } = NetworkAccess.Internet;
 
-        public IEnumerable<ConnectionProfile> ConnectionProfiles => NetworkAccess == NetworkAccess.Internet ? new[] { ConnectionProfile.Ethernet } : Array.Empty<ConnectionProfile>();
+        public IEnumerable<ConnectionProfile> ConnectionProfiles => Array.Empty<ConnectionProfile>();
 
         public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
     }
