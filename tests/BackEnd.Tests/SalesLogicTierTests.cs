@@ -77,6 +77,12 @@ public class SalesLogicTierTests
         });
         Assert.Equal(0.8f, rows[1].cost_Per_Unit);
         Assert.Empty(repository.GetById(98765432109));
+
+        context.accounts.Add(new account { id = 2, accno = "ACC-2", meterno = 22222222222, cusid = 1, tariffId = 1 });
+        context.SaveChanges();
+        var newAccount = repository.GetById(22222222222).ToList();
+        Assert.Equal(2, newAccount.Count);
+        Assert.All(newAccount, d => Assert.Equal((0, 0, 0, 0, 0), (d.OLDcustNO, d.AddMonth, d.AddYear, d.OpMonth, d.OpYear)));
     }
 
     [Fact]

@@ -1,23 +1,24 @@
 -- The Customer_Details view: one row for each level of a customer's tariff, with the customer,
 -- its account, the account's tariff and that tariff's price component.
--- Written for SQLite (strftime), which stands in for SQL Server here.
+-- Written for SQLite (strftime), which stands in for SQL Server here. Empty sources of the
+-- shape's number fields give 0.
 CREATE VIEW Customer_Details AS
 SELECT c.Name,
        a.meterno,
        a.accno,
        a.tariffId,
-       CAST(strftime('%m', a.Act_Date) AS INTEGER) AS OpMonth,
-       CAST(strftime('%Y', a.Act_Date) AS INTEGER) AS OpYear,
-       CAST(strftime('%m', a.addate) AS INTEGER) AS AddMonth,
-       CAST(strftime('%Y', a.addate) AS INTEGER) AS AddYear,
+       COALESCE(CAST(strftime('%m', a.Act_Date) AS INTEGER), 0) AS OpMonth,
+       COALESCE(CAST(strftime('%Y', a.Act_Date) AS INTEGER), 0) AS OpYear,
+       COALESCE(CAST(strftime('%m', a.addate) AS INTEGER), 0) AS AddMonth,
+       COALESCE(CAST(strftime('%Y', a.addate) AS INTEGER), 0) AS AddYear,
        a.Latitude,
        a.Longtude,
-       CAST(a.OLdCustNO AS INTEGER) AS OLDcustNO,
+       COALESCE(CAST(a.OLdCustNO AS INTEGER), 0) AS OLDcustNO,
        l.id AS tarifflevelsID,
-       l.svalue,
-       l.evalue,
-       l.cost_Per_Unit,
-       CAST(p.TrfPriComp_Amount AS INTEGER) AS TrfPriComp_Amount,
+       COALESCE(l.svalue, 0) AS svalue,
+       COALESCE(l.evalue, 0) AS evalue,
+       COALESCE(l.cost_Per_Unit, 0) AS cost_Per_Unit,
+       COALESCE(CAST(p.TrfPriComp_Amount AS INTEGER), 0) AS TrfPriComp_Amount,
        p.TrfPriComp_id
 FROM accounts a
 JOIN Customer c ON c.ID = a.cusid
