@@ -133,8 +133,12 @@ public class MeterMapsPageTests(VendingServerFixture server)
         {
             server.Network.NetworkAccess = NetworkAccess.Internet;
         }
+        StartPage.Type(page, Latitude, "north");
+        StartPage.Press(page, "إختبار الموقع");
+        alerts.Add(await StartPage.NextAlert(page, alerts.Count));
 
-        Assert.Equal(new[] { "يجب كتابة رقم العداد", "رقم العداد غير صحيح", "يجب كتابة ملاحظه", "لا يوجد إتصال إنترنت" }, alerts);
+        Assert.Equal(new[] { "يجب كتابة رقم العداد", "رقم العداد غير صحيح", "يجب كتابة ملاحظه", "لا يوجد إتصال إنترنت" }, alerts.Take(4));
+        Assert.Contains("'north'", alerts[4]);
         Assert.Equal(stored, db.MetersLATTLONGT.Count());
     }
 }

@@ -267,20 +267,20 @@ public partial class UpdateLocationPage : ContentPage
         {
             return;
         }
+            try
+        {
             Microsoft.Maui.Devices.Sensors.Location location = new Microsoft.Maui.Devices.Sensors.Location(Convert.ToDouble(entryLatt.Text), Convert.ToDouble(entryLongt.Text));
            
         // The name is the label shown for the pin in the map app.
         var options = new MapLaunchOptions { Name = "Test Location" };
         
 
-            try
-        {
             await Microsoft.Maui.ApplicationModel.Map.OpenAsync(location, options);
         }
         catch (Exception ex)
         {
             DisplayAlert("خطأ", ex.Message, "OK");
-            // No map application available to open
+            // A coordinate that is not a number, or no map application available to open
         }
     }
 }
