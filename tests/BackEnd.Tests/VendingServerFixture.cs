@@ -16,7 +16,8 @@ namespace BackEnd.Tests;
 /// </summary>
 public sealed class VendingServerFixture : IAsyncLifetime
 {
-    public const string User = "ali", Password = "secret", Device = "DEV-1";
+    // The password holds a character that a URL reserves, as a user's may.
+    public const string User = "ali", Password = "se#cret", Device = "DEV-1";
     public const long OtherMeter = 10987654321;
 
     public GeolocationStandIn Gps { get; } = new(new Microsoft.Maui.Devices.Sensors.Location(15.35, 44.21));

@@ -11,14 +11,14 @@ namespace MeterMaps.Services
 
         public async Task<List<meters>> GetByMeter(Int64 meterno)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             var TasksInfo = new List<meters>();
             string uri = _LocalServer + "api/Meters/" + meterno.ToString();
 
             
             try
             {
-                HttpResponseMessage response = await client.GetAsync(uri);
+                using HttpResponseMessage response = await client.GetAsync(uri);
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -40,24 +40,24 @@ namespace MeterMaps.Services
 
         public async Task<List<TB_DCUInfo>> TB_DCUInfo(string ActivationID, string UserID, string Password ,string DCUStatus, Int32 ANYNUMBER)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             var TasksInfo = new List<TB_DCUInfo>();
 
 
             string uri;
             if(ActivationID == "YOUR_ACTIVATION_ID") 
             {
-            uri = _LocalServer + "api/Meters/" + "YOUR_ACTIVATION_ID" + "/" + "A" + "/" + "A" + "/" + "All" + "/" + "1";
+            uri = _LocalServer + "api/Meters/" + "YOUR_ACTIVATION_ID" + "/" + "A" + "/" + "A" + "/" + DCUStatus + "/" + ANYNUMBER;
 
             }
             else
             {
-                uri = _LocalServer + "api/Meters/" + ActivationID + "/" + UserID + "/" + Password + "/" + "All" + "/" + "1";
+                uri = _LocalServer + "api/Meters/" + Uri.EscapeDataString(ActivationID ?? "") + "/" + Uri.EscapeDataString(UserID ?? "") + "/" + Uri.EscapeDataString(Password ?? "") + "/" + DCUStatus + "/" + ANYNUMBER;
             }
 
             try
             {
-                HttpResponseMessage response = await client.GetAsync(uri);
+                using HttpResponseMessage response = await client.GetAsync(uri);
 
                 if (response.IsSuccessStatusCode)
                 {
@@ -78,14 +78,14 @@ namespace MeterMaps.Services
         }
           public async Task<List<meters>> GetMeters()
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             var TasksInfo = new List<meters>();
             string uri = _LocalServer + "api/Meters";
 
 
             try
             {
-                HttpResponseMessage response = await client.GetAsync(uri);
+                using HttpResponseMessage response = await client.GetAsync(uri);
 
                 if (response.IsSuccessStatusCode)
                 {
