@@ -86,14 +86,14 @@ public class MeterMapsPageTests(VendingServerFixture server)
 
         StartPage.Type(page, Meter, "12345678901");
         page.FindByName<Picker>("picker").SelectedIndex = 1;
-        StartPage.Type(page, Note, "near the school");
+        StartPage.Type(page, Note, "near the school & mosque #2");
         StartPage.Press(page, "تحديث البيانات");
 
         Assert.Equal("تم حفظ موقع العداد 12345678901", await StartPage.NextAlert(page, 0));
         using (var db = server.Open())
         {
             var stored = db.MetersLATTLONGT.Single(l => l.meterno == SalesDatabase.Meter);
-            Assert.Equal(("15.35", "44.21", "العداد طافي", "near the school"), (stored.Latitude, stored.Longtude, stored.Notes, stored.NOte2));
+            Assert.Equal(("15.35", "44.21", "العداد طافي", "near the school & mosque #2"), (stored.Latitude, stored.Longtude, stored.Notes, stored.NOte2));
         }
         var local = new SQLiteAsyncConnection(DatabaseConstants.DatabasePath);
         await StartPage.Until(() => local.FindAsync<TodoItem>(SalesDatabase.Meter).Result != null);

@@ -164,7 +164,7 @@ namespace MeterMaps.Services
 
             using (var client = new HttpClient())
             {
-                string uri = _LocalServer + "api/UsersNoUser/?Note=" + NOte +"&Note2=" + NOte2 + "&UserIDNote=" + UserIDNote;
+                string uri = _LocalServer + "api/UsersNoUser/?Note=" + Uri.EscapeDataString(NOte ?? "") +"&Note2=" + Uri.EscapeDataString(NOte2 ?? "") + "&UserIDNote=" + Uri.EscapeDataString(UserIDNote ?? "");
 
                 var jsonContent = JsonConvert.SerializeObject(metersLATTLONGT);
 
@@ -200,7 +200,7 @@ namespace MeterMaps.Services
 
             using (var client = new HttpClient())
             {
-                string uri = _LocalServer + "api/UsersNoUser/?Note=" + NOte + "&Note2=" + NOte2 + "&UserIDNote=" + UserIDNote;
+                string uri = _LocalServer + "api/UsersNoUser/?Note=" + Uri.EscapeDataString(NOte ?? "") + "&Note2=" + Uri.EscapeDataString(NOte2 ?? "") + "&UserIDNote=" + Uri.EscapeDataString(UserIDNote ?? "");
                 var jsonContent = JsonConvert.SerializeObject(metersLATTLONGT);
 
                 HttpResponseMessage response = await client.PostAsync(uri, new StringContent(jsonContent, Encoding.UTF8, "application/json"));
@@ -232,7 +232,7 @@ namespace MeterMaps.Services
 
             using (var client = new HttpClient())
             {
-                string uri = _LocalServer + "api/UsersNoUser/?Note=" + NOte + "&Note2=" + NOte2 + "&UserIDNote=" + UserIDNote;
+                string uri = _LocalServer + "api/UsersNoUser/?Note=" + Uri.EscapeDataString(NOte ?? "") + "&Note2=" + Uri.EscapeDataString(NOte2 ?? "") + "&UserIDNote=" + Uri.EscapeDataString(UserIDNote ?? "");
 
                 var jsonContent = JsonConvert.SerializeObject(metersLATTLONGT);
                 HttpResponseMessage response = await client.PostAsync(uri, new StringContent(jsonContent, Encoding.UTF8, "application/json"));
