@@ -118,7 +118,7 @@ namespace MeterMaps.Services
         }
         public string Encrypt(string password)
         {
-            return Convert.ToString(Convert.ToBase64String(Encoding.UTF8.GetBytes(password)));
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(password));
         }
         public async Task<List<PrintMeterReport>> LoadMeterStatus(UserModel user)
         {
