@@ -22,8 +22,7 @@ namespace MeterMaps.Services
 
                 if (response.IsSuccessStatusCode)
                 {
-                    var content = response.Content.ReadAsStringAsync();
-                    string contentString = content.Result;
+                    string contentString = response.Content.ReadAsStringAsync().Result;
                     TasksInfo = JsonConvert.DeserializeObject<List<meters>>(contentString);
 
                 }
@@ -61,8 +60,7 @@ namespace MeterMaps.Services
 
                 if (response.IsSuccessStatusCode)
                 {
-                    var content = response.Content.ReadAsStringAsync();
-                    string contentString = content.Result;
+                    string contentString = response.Content.ReadAsStringAsync().Result;
                     TasksInfo = JsonConvert.DeserializeObject<List<TB_DCUInfo>>(contentString);
 
                 }
@@ -89,8 +87,7 @@ namespace MeterMaps.Services
 
                 if (response.IsSuccessStatusCode)
                 {
-                    var content = response.Content.ReadAsStringAsync();
-                    string contentString = content.Result;
+                    string contentString = response.Content.ReadAsStringAsync().Result;
                     TasksInfo = JsonConvert.DeserializeObject<List<meters>>(contentString);
 
                 }
