@@ -147,13 +147,13 @@ public partial class UpdateLocationPage : ContentPage
                                         // The server reply is shown to the user as the result; the
                                         // local save only runs after this call returns without
                                         // throwing.
-                                        string test = await appservice.UsersNoUser2(number, entryLatt.Text, entryLongt.Text, "AddLocation", myLablel.Text, entryNote.Text, userModel.UserID);
+                                        string reply = await appservice.UsersNoUser2(number, entryLatt.Text, entryLongt.Text, "AddLocation", myLablel.Text, entryNote.Text, userModel.UserID);
 
                                         // Not awaited, so a failing local save is not caught here
                                         // and the alert appears without waiting for it.
                                         todoItemDatabase.SaveItemAsync(item);
 
-                                        DisplayAlert("تنبيه", test, "OK");
+                                        DisplayAlert("تنبيه", reply, "OK");
 
                                     }
                                     else
